@@ -77,11 +77,16 @@ namespace GaCa
         }
 
         /// <summary>
-        /// Always returns an empty string, since nothing is appended.
+        /// The development, one state a line.
         /// </summary>
         public override String ToString()
         {
             StringBuilder sb = new StringBuilder();
+            foreach (string state in this.States)
+            {
+                sb.AppendLine(state);
+            }
+
             return sb.ToString();
         }
     }
