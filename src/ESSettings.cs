@@ -14,85 +14,85 @@ namespace GaCa
         /// Values compared in order against a candidate's variables; how many are compared depends
         /// on FitnessType.
         /// </summary>
-        private List<double> tv;
+        private List<double> targetVariables;
         public List<double> TargetVariables
         {
-            get { return this.tv; }
-            set { this.tv = value; }
+            get { return this.targetVariables; }
+            set { this.targetVariables = value; }
         }
 
         /// <summary>
         /// Target shape read by GraphFitness, which reads the candidate at every index of this
         /// list, so a candidate must be at least this long.
         /// </summary>
-        private List<int> tg;
+        private List<int> targetGraph;
         public List<int> TargetGraph
         {
-            get { return this.tg; }
-            set { this.tg = value; }
+            get { return this.targetGraph; }
+            set { this.targetGraph = value; }
         }
 
-        private int cpc;
+        private int clonesPerCandidate;
         public int ClonesPerCandidate
         {
-            get { return this.cpc; }
-            set { this.cpc = value; }
+            get { return this.clonesPerCandidate; }
+            set { this.clonesPerCandidate = value; }
         }
 
-        private double mr;
+        private double mutationRate;
         public double MutationRate
         {
-            get { return this.mr; }
-            set { this.mr = value; }
+            get { return this.mutationRate; }
+            set { this.mutationRate = value; }
         }
 
         /// <summary>
         /// StrictCount scores zero unless the candidate has exactly as many variables as the
         /// target; FirstVariables compares only the first target-count of them.
         /// </summary>
-        private VariableFitness.Comparison ft;
+        private VariableFitness.Comparison fitnessType;
         public VariableFitness.Comparison FitnessType
         {
-            get { return this.ft; }
-            set { this.ft = value; }
+            get { return this.fitnessType; }
+            set { this.fitnessType = value; }
         }
 
         /// <summary>
         /// Decimal places for fitness values; nothing in this class rounds them.
         /// </summary>
-        private int fd;
+        private int fitnessDecimals;
         public int FitnessDecimals
         {
-            get { return this.fd; }
-            set { this.fd = value; }
+            get { return this.fitnessDecimals; }
+            set { this.fitnessDecimals = value; }
         }
 
-        private string ist;
+        private string initialState;
         public string InitialState
         {
-            get { return this.ist; }
-            set { this.ist = value; }
+            get { return this.initialState; }
+            set { this.initialState = value; }
         }
 
-        private string fst;
+        private string finalState;
         public string FinalState
         {
-            get { return this.fst; }
-            set { this.fst = value; }
+            get { return this.finalState; }
+            set { this.finalState = value; }
         }
 
-        private int ds;
+        private int developmentSteps;
         public int DevelopmentSteps
         {
-            get { return this.ds; }
-            set { this.ds = value; }
+            get { return this.developmentSteps; }
+            set { this.developmentSteps = value; }
         }
 
-        private int mg;
+        private int maxGenerations;
         public int MaxGenerations
         {
-            get { return this.mg; }
-            set { this.mg = value; }
+            get { return this.maxGenerations; }
+            set { this.maxGenerations = value; }
         }
 
         /// <summary>
